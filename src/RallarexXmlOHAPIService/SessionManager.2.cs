@@ -5,6 +5,62 @@ namespace OHAPIService.RallarexXmlOHAPIService {
     
     public partial class SessionManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private GetCollectiveSpeedDialCompletedEventHandler u;
+        
+        private SetCollectiveSpeedDialCompletedEventHandler v;
+        
+        private GetPhoneBookCompletedEventHandler w;
+        
+        private SetPhoneBookCompletedEventHandler x;
+        
+        private GetPrefixCompletedEventHandler y;
+        
+        private GetSDKCompletedEventHandler z;
+        
+        private GetStaticStateCompletedEventHandler aa;
+        
+        private ResetDRCompletedEventHandler ab;
+        
+        private SetDRCompletedEventHandler ac;
+        
+        private SetGuestParametersCompletedEventHandler ad;
+        
+        private SetLineCompletedEventHandler ae;
+        
+        private SetMailBoxCompletedEventHandler af;
+        
+        private SetPersonnalAssistantCompletedEventHandler ag;
+        
+        private SetSDKCompletedEventHandler ah;
+        
+        private SetSubscriberSetPasswordCompletedEventHandler ai;
+        
+        private GetSubscriberSetPasswordCompletedEventHandler aj;
+        
+        private SetSubscriberMeteringCompletedEventHandler ak;
+        
+        private GetSubscriberMeteringCompletedEventHandler al;
+        
+        private ResetGuestDDICompletedEventHandler am;
+        
+        private SetGuestDDICompletedEventHandler an;
+        
+        private GetNewGuestDDICompletedEventHandler ao;
+        
+        private SetSubscriberBarringCompletedEventHandler ap;
+        
+        private GetSubscriberBarringCompletedEventHandler aq;
+        
+        private GetSubscriberAppointmentCompletedEventHandler ar;
+        
+        private SetSubscriberAppointmentCompletedEventHandler at;
+        
+        private CancelSubscriberAppointmentCompletedEventHandler au;
+        
+        private ResetMailBoxCompletedEventHandler av;
+        
+        private GetCurrentGuestDDICompletedEventHandler aw;
+        
         /// <summary>
         /// Each event here has explicit add and remove accessors that change a different member, so
         /// each operation keeps its own subscriber list. A handler attached to one completion never

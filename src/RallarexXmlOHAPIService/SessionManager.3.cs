@@ -487,9 +487,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetCollectiveSpeedDialOperationCompleted(object arg) {
-            if ((this.GetCollectiveSpeedDialCompleted != null)) {
+            if ((this.u != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCollectiveSpeedDialCompleted(this, new GetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u(this, new GetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetCollectiveSpeedDialOperationCompleted(object arg) {
-            if ((this.SetCollectiveSpeedDialCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetCollectiveSpeedDialCompleted(this, new SetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new SetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetPhoneBookOperationCompleted(object arg) {
-            if ((this.GetPhoneBookCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPhoneBookCompleted(this, new GetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new GetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -26,9 +26,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         
         private void OnSetSubscriberMeteringOperationCompleted(object arg) {
             // Without a handler, the result and any error of the set call are lost.
-            if ((this.SetSubscriberMeteringCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetSubscriberMeteringCompleted(this, new SetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new SetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,11 +96,11 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         private void OnGetSubscriberMeteringOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped, including any error or
             // cancellation. Attach the handler before starting the call.
-            if ((this.GetSubscriberMeteringCompleted != null)) {
+            if ((this.al != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync posts for this operation.
                 // Its Results keep the reply order, with the status first and Metering second.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubscriberMeteringCompleted(this, new GetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new GetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         private void OnResetGuestDDIOperationCompleted(object arg) {
             // As with the other operations, an unhandled completion drops the status and any
             // error.
-            if ((this.ResetGuestDDICompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ResetGuestDDICompleted(this, new ResetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new ResetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetGuestDDIOperationCompleted(object arg) {
-            if ((this.SetGuestDDICompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetGuestDDICompleted(this, new SetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new SetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetNewGuestDDIOperationCompleted(object arg) {
-            if ((this.GetNewGuestDDICompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNewGuestDDICompleted(this, new GetNewGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new GetNewGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetSubscriberBarringOperationCompleted(object arg) {
-            if ((this.SetSubscriberBarringCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetSubscriberBarringCompleted(this, new SetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new SetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetSubscriberBarringOperationCompleted(object arg) {
-            if ((this.GetSubscriberBarringCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubscriberBarringCompleted(this, new GetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new GetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.GetSubscriberAppointmentCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubscriberAppointmentCompleted(this, new GetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new GetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.SetSubscriberAppointmentCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetSubscriberAppointmentCompleted(this, new SetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new SetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnCancelSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.CancelSubscriberAppointmentCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CancelSubscriberAppointmentCompleted(this, new CancelSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new CancelSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnResetMailBoxOperationCompleted(object arg) {
-            if ((this.ResetMailBoxCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ResetMailBoxCompleted(this, new ResetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new ResetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetCurrentGuestDDIOperationCompleted(object arg) {
-            if ((this.GetCurrentGuestDDICompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrentGuestDDICompleted(this, new GetCurrentGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new GetCurrentGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,6 +617,111 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// </summary>
         public void RemoveAllEntriesInPhoneBookAsync() {
             this.RemoveAllEntriesInPhoneBookAsync(null);
+        }
+        
+        public void RemoveAllEntriesInPhoneBookAsync(object userState) {
+            if ((this.RemoveAllEntriesInPhoneBookOperationCompleted == null)) {
+                this.RemoveAllEntriesInPhoneBookOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveAllEntriesInPhoneBookOperationCompleted);
+            }
+            this.InvokeAsync("RemoveAllEntriesInPhoneBook", new object[0], this.RemoveAllEntriesInPhoneBookOperationCompleted, userState);
+        }
+        
+        private void OnRemoveAllEntriesInPhoneBookOperationCompleted(object arg) {
+            if ((this.RemoveAllEntriesInPhoneBookCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RemoveAllEntriesInPhoneBookCompleted(this, new RemoveAllEntriesInPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        public RallarexLoginStatus Login(string Login, string Password, RallarexOpenSessionInfo OpenSessionInfo, int Timeout) {
+            object[] results = this.Invoke("Login", new object[] {
+                        Login,
+                        Password,
+                        OpenSessionInfo,
+                        Timeout});
+            return ((RallarexLoginStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus Logout(string SessionId) {
+            object[] results = this.Invoke("Logout", new object[] {
+                        SessionId});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus WriteLabelledAddress(int Index, string Label, byte[] Data) {
+            object[] results = this.Invoke("WriteLabelledAddress", new object[] {
+                        Index,
+                        Label,
+                        Data});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus ReadLabelledAddress(int Index, string Label, out byte[] Data) {
+            object[] results = this.Invoke("ReadLabelledAddress", new object[] {
+                        Index,
+                        Label});
+            Data = ((byte[])(results[1]));
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public string GenericOperation(string Action, out RallarexStatus Status) {
+            object[] results = this.Invoke("GenericOperation", new object[] {
+                        Action});
+            Status = ((RallarexStatus)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus ActivateForward(string Edn, ForwardType FwdType, string FwdNumber) {
+            object[] results = this.Invoke("ActivateForward", new object[] {
+                        Edn,
+                        FwdType,
+                        FwdNumber});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus ActivateDoNotDisturb(string Edn) {
+            object[] results = this.Invoke("ActivateDoNotDisturb", new object[] {
+                        Edn});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus CancelDoNotDisturb(string Edn) {
+            object[] results = this.Invoke("CancelDoNotDisturb", new object[] {
+                        Edn});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus SetGuestGroupName(string Edn, string GroupName) {
+            object[] results = this.Invoke("SetGuestGroupName", new object[] {
+                        Edn,
+                        GroupName});
+            return ((RallarexStatus)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute()]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionValue")]
+        public RallarexStatus GetGuestGroupName(string Edn, out string GroupName) {
+            object[] results = this.Invoke("GetGuestGroupName", new object[] {
+                        Edn});
+            GroupName = ((string)(results[1]));
+            return ((RallarexStatus)(results[0]));
         }
     }
 }

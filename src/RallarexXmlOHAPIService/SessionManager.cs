@@ -252,5 +252,22 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         public event GetPbxParametersCompletedEventHandler GetPbxParametersCompleted;
         
         public event GetPersonnalAssistantCompletedEventHandler GetPersonnalAssistantCompleted;
+        
+        public event GetVersionCompletedEventHandler GetVersionCompleted;
+        
+        public event RemoveAllEntriesInPhoneBookCompletedEventHandler RemoveAllEntriesInPhoneBookCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
