@@ -94,11 +94,7 @@ namespace OHAPIService
         /// </summary>
         [DispId(29)]
         RallarexXmlOHAPIService.Status GetUserEDN(int i, ref string strEDN);
-        /// <summary>
-        /// This reuses dispatch id 29, already taken by GetUserEDN; late-bound COM callers resolve
-        /// members by dispatch id, so changing either id changes which method a script reaches.
-        /// </summary>
-        [DispId(29)]
+        [DispId(37)]
         Int32 GetNbUsersEDN();
         [DispId(30)]
         RallarexXmlOHAPIService.Status SetGuestDDI(string edn, string ddi, ref Int16 errorCode);
