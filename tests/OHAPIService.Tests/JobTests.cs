@@ -65,6 +65,10 @@ namespace OHAPIService.Tests
 			UserLineDescription line = new UserLineDescription();
 			Assert.Equal(Status.ServerError, m_service.GetLine("101", ref line, ref m_error));
 			Assert.Equal(2000, m_error);
+
+			// The certificate policy set up by the service refuses a certificate that fails validation
+			Assert.False(ServicePointManager.CertificatePolicy.CheckValidationResult(null, null, null, unchecked((int)0x800B0109)));
+			Assert.True(ServicePointManager.CertificatePolicy.CheckValidationResult(null, null, null, 0));
 		}
 
 		[Fact]
