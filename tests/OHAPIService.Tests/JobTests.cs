@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Xml.Linq;
 using OHAPIService.RallarexXmlOHAPIService;
@@ -149,6 +151,10 @@ namespace OHAPIService.Tests
 				Assert.Equal(Status.OK, m_service.GetUserEDN(i, ref edns[i]));
 			}
 			Assert.Equal(new string[] { "101", "102", "103" }, edns);
+
+			// A late-bound client reaches each member by its own dispatch id
+			MethodInfo[] methods = typeof(OHAPIInterface).GetMethods();
+			Assert.Equal(methods.Length, methods.Select(m => m.GetCustomAttribute<DispIdAttribute>().Value).Distinct().Count());
 		}
 
 		[Fact]
