@@ -48,6 +48,9 @@ namespace OHAPIService
 		/// InitialiseLog or Trace runs first fixes the file or sink for the process.
 		/// </summary>
 		public static RallarexTrace m_Instance;
+
+		// Guards the lazy creation of m_Instance so that only one thread creates it
+		private static readonly object m_lock = new object();
 		#endregion
 
 		#region constructor
@@ -153,12 +156,15 @@ namespace OHAPIService
             
 			// Only the first initialisation takes effect; later calls with another file or sink
 			// are ignored.
-			if (m_Instance == null)
+			lock (m_lock)
 			{
-				// GetCallingAssembly is read here because the constructor would report this
-				// assembly instead of the caller.
-				m_callingAssembly = Assembly.GetCallingAssembly();
-				m_Instance = new RallarexTrace(strFileName);
+				if (m_Instance == null)
+				{
+					// GetCallingAssembly is read here because the constructor would report this
+					// assembly instead of the caller.
+					m_callingAssembly = Assembly.GetCallingAssembly();
+					m_Instance = new RallarexTrace(strFileName);
+				}
 			}
 		}
 
@@ -169,10 +175,13 @@ namespace OHAPIService
 		public static void InitialiseLog(ILogDelegate logDelegate)
 		{
             
-			if (m_Instance == null)
+			lock (m_lock)
 			{
-				m_callingAssembly = Assembly.GetCallingAssembly();
-				m_Instance = new RallarexTrace(logDelegate);
+				if (m_Instance == null)
+				{
+					m_callingAssembly = Assembly.GetCallingAssembly();
+					m_Instance = new RallarexTrace(logDelegate);
+				}
 			}
 		}
 
@@ -187,9 +196,12 @@ namespace OHAPIService
 			{
 				// Writing before InitialiseLog creates the default file-based instance, after
 				// which InitialiseLog does nothing.
-				if (m_Instance == null)
+				lock (m_lock)
 				{
-					m_Instance = new RallarexTrace();
+					if (m_Instance == null)
+					{
+						m_Instance = new RallarexTrace();
+					}
 				}
 
 				m_Instance.traceLog(level, message);
@@ -204,9 +216,12 @@ namespace OHAPIService
 		/// <returns>The minimum level</returns>
 		public static int GetLevel()
 		{
-			if (m_Instance == null)
+			lock (m_lock)
 			{
-				m_Instance = new RallarexTrace();
+				if (m_Instance == null)
+				{
+					m_Instance = new RallarexTrace();
+				}
 			}
 
 			return m_Instance.m_iLevel;
@@ -218,9 +233,12 @@ namespace OHAPIService
 		/// <param name="level">minimum log level. For example, if set to LEVEL_INFO then debug values will not be written to the log file.</param>
 		public static void SetLevel(int level)
 		{
-			if (m_Instance == null)
+			lock (m_lock)
 			{
-				m_Instance = new RallarexTrace();
+				if (m_Instance == null)
+				{
+					m_Instance = new RallarexTrace();
+				}
 			}
 
 			m_Instance.m_iLevel = level;
@@ -234,9 +252,12 @@ namespace OHAPIService
 		{
 			try 
 			{
-				if (m_Instance == null)
+				lock (m_lock)
 				{
-					m_Instance = new RallarexTrace();
+					if (m_Instance == null)
+					{
+						m_Instance = new RallarexTrace();
+					}
 				}
 
 				m_Instance.traceLog(LEVEL_DEBUG, message);
@@ -253,9 +274,12 @@ namespace OHAPIService
 		[ComVisible(false)]
 		public static void SetVerbosity(Verbosity verbosity)
 		{
-			if (m_Instance == null)
+			lock (m_lock)
 			{
-				m_Instance = new RallarexTrace();
+				if (m_Instance == null)
+				{
+					m_Instance = new RallarexTrace();
+				}
 			}
 
 			m_Instance.SetVerbosityImpl(verbosity);
@@ -360,14 +384,28 @@ namespace OHAPIService
 		/// </summary>
 		public static string OutputFileName
 		{
-			// Throws NullReferenceException if no trace call or initialisation has created the
-			// instance yet.
 			get
 			{
+				lock (m_lock)
+				{
+					if (m_Instance == null)
+					{
+						m_Instance = new RallarexTrace();
+					}
+				}
+
 				return m_Instance.m_strFileName;
 			}
 			set 
 			{ 
+				lock (m_lock)
+				{
+					if (m_Instance == null)
+					{
+						m_Instance = new RallarexTrace();
+					}
+				}
+
 				// Changing the name only redirects later writes; no header is written to the new
 				// file.
 				m_Instance.m_strFileName = value;
