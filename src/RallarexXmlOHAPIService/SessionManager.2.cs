@@ -5,61 +5,61 @@ namespace OHAPIService.RallarexXmlOHAPIService {
     
     public partial class SessionManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private GetCollectiveSpeedDialCompletedEventHandler u;
+        private GetCollectiveSpeedDialCompletedEventHandler getCollectiveSpeedDialCompletedField;
         
-        private SetCollectiveSpeedDialCompletedEventHandler v;
+        private SetCollectiveSpeedDialCompletedEventHandler setCollectiveSpeedDialCompletedField;
         
-        private GetPhoneBookCompletedEventHandler w;
+        private GetPhoneBookCompletedEventHandler getPhoneBookCompletedField;
         
-        private SetPhoneBookCompletedEventHandler x;
+        private SetPhoneBookCompletedEventHandler setPhoneBookCompletedField;
         
-        private GetPrefixCompletedEventHandler y;
+        private GetPrefixCompletedEventHandler getPrefixCompletedField;
         
-        private GetSDKCompletedEventHandler z;
+        private GetSDKCompletedEventHandler getSDKCompletedField;
         
-        private GetStaticStateCompletedEventHandler aa;
+        private GetStaticStateCompletedEventHandler getStaticStateCompletedField;
         
-        private ResetDRCompletedEventHandler ab;
+        private ResetDRCompletedEventHandler resetDRCompletedField;
         
-        private SetDRCompletedEventHandler ac;
+        private SetDRCompletedEventHandler setDRCompletedField;
         
-        private SetGuestParametersCompletedEventHandler ad;
+        private SetGuestParametersCompletedEventHandler setGuestParametersCompletedField;
         
-        private SetLineCompletedEventHandler ae;
+        private SetLineCompletedEventHandler setLineCompletedField;
         
-        private SetMailBoxCompletedEventHandler af;
+        private SetMailBoxCompletedEventHandler setMailBoxCompletedField;
         
-        private SetPersonnalAssistantCompletedEventHandler ag;
+        private SetPersonnalAssistantCompletedEventHandler setPersonnalAssistantCompletedField;
         
-        private SetSDKCompletedEventHandler ah;
+        private SetSDKCompletedEventHandler setSDKCompletedField;
         
-        private SetSubscriberSetPasswordCompletedEventHandler ai;
+        private SetSubscriberSetPasswordCompletedEventHandler setSubscriberSetPasswordCompletedField;
         
-        private GetSubscriberSetPasswordCompletedEventHandler aj;
+        private GetSubscriberSetPasswordCompletedEventHandler getSubscriberSetPasswordCompletedField;
         
-        private SetSubscriberMeteringCompletedEventHandler ak;
+        private SetSubscriberMeteringCompletedEventHandler setSubscriberMeteringCompletedField;
         
-        private GetSubscriberMeteringCompletedEventHandler al;
+        private GetSubscriberMeteringCompletedEventHandler getSubscriberMeteringCompletedField;
         
-        private ResetGuestDDICompletedEventHandler am;
+        private ResetGuestDDICompletedEventHandler resetGuestDDICompletedField;
         
-        private SetGuestDDICompletedEventHandler an;
+        private SetGuestDDICompletedEventHandler setGuestDDICompletedField;
         
-        private GetNewGuestDDICompletedEventHandler ao;
+        private GetNewGuestDDICompletedEventHandler getNewGuestDDICompletedField;
         
-        private SetSubscriberBarringCompletedEventHandler ap;
+        private SetSubscriberBarringCompletedEventHandler setSubscriberBarringCompletedField;
         
-        private GetSubscriberBarringCompletedEventHandler aq;
+        private GetSubscriberBarringCompletedEventHandler getSubscriberBarringCompletedField;
         
-        private GetSubscriberAppointmentCompletedEventHandler ar;
+        private GetSubscriberAppointmentCompletedEventHandler getSubscriberAppointmentCompletedField;
         
-        private SetSubscriberAppointmentCompletedEventHandler at;
+        private SetSubscriberAppointmentCompletedEventHandler setSubscriberAppointmentCompletedField;
         
-        private CancelSubscriberAppointmentCompletedEventHandler au;
+        private CancelSubscriberAppointmentCompletedEventHandler cancelSubscriberAppointmentCompletedField;
         
-        private ResetMailBoxCompletedEventHandler av;
+        private ResetMailBoxCompletedEventHandler resetMailBoxCompletedField;
         
-        private GetCurrentGuestDDICompletedEventHandler aw;
+        private GetCurrentGuestDDICompletedEventHandler getCurrentGuestDDICompletedField;
         
         /// <summary>
         /// Each event here has explicit add and remove accessors that change a different member, so
@@ -68,38 +68,38 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// and each removal takes off one copy.
         /// </summary>
         public event GetCollectiveSpeedDialCompletedEventHandler GetCollectiveSpeedDialCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { getCollectiveSpeedDialCompletedField += value; }
+            remove { getCollectiveSpeedDialCompletedField -= value; }
         }
         
         public event SetCollectiveSpeedDialCompletedEventHandler SetCollectiveSpeedDialCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { setCollectiveSpeedDialCompletedField += value; }
+            remove { setCollectiveSpeedDialCompletedField -= value; }
         }
         
         public event GetPhoneBookCompletedEventHandler GetPhoneBookCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { getPhoneBookCompletedField += value; }
+            remove { getPhoneBookCompletedField -= value; }
         }
         
         public event SetPhoneBookCompletedEventHandler SetPhoneBookCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { setPhoneBookCompletedField += value; }
+            remove { setPhoneBookCompletedField -= value; }
         }
         
         public event GetPrefixCompletedEventHandler GetPrefixCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { getPrefixCompletedField += value; }
+            remove { getPrefixCompletedField -= value; }
         }
         
         public event GetSDKCompletedEventHandler GetSDKCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { getSDKCompletedField += value; }
+            remove { getSDKCompletedField -= value; }
         }
         
         public event GetStaticStateCompletedEventHandler GetStaticStateCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { getStaticStateCompletedField += value; }
+            remove { getStaticStateCompletedField -= value; }
         }
         
         /// <summary>
@@ -107,58 +107,58 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// must subscribe to both.
         /// </summary>
         public event ResetDRCompletedEventHandler ResetDRCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { resetDRCompletedField += value; }
+            remove { resetDRCompletedField -= value; }
         }
         
         public event SetDRCompletedEventHandler SetDRCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { setDRCompletedField += value; }
+            remove { setDRCompletedField -= value; }
         }
         
         public event SetGuestParametersCompletedEventHandler SetGuestParametersCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { setGuestParametersCompletedField += value; }
+            remove { setGuestParametersCompletedField -= value; }
         }
         
         public event SetLineCompletedEventHandler SetLineCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { setLineCompletedField += value; }
+            remove { setLineCompletedField -= value; }
         }
         
         public event SetMailBoxCompletedEventHandler SetMailBoxCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { setMailBoxCompletedField += value; }
+            remove { setMailBoxCompletedField -= value; }
         }
         
         public event SetPersonnalAssistantCompletedEventHandler SetPersonnalAssistantCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { setPersonnalAssistantCompletedField += value; }
+            remove { setPersonnalAssistantCompletedField -= value; }
         }
         
         public event SetSDKCompletedEventHandler SetSDKCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { setSDKCompletedField += value; }
+            remove { setSDKCompletedField -= value; }
         }
         
         public event SetSubscriberSetPasswordCompletedEventHandler SetSubscriberSetPasswordCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { setSubscriberSetPasswordCompletedField += value; }
+            remove { setSubscriberSetPasswordCompletedField -= value; }
         }
         
         public event GetSubscriberSetPasswordCompletedEventHandler GetSubscriberSetPasswordCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { getSubscriberSetPasswordCompletedField += value; }
+            remove { getSubscriberSetPasswordCompletedField -= value; }
         }
         
         public event SetSubscriberMeteringCompletedEventHandler SetSubscriberMeteringCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { setSubscriberMeteringCompletedField += value; }
+            remove { setSubscriberMeteringCompletedField -= value; }
         }
         
         public event GetSubscriberMeteringCompletedEventHandler GetSubscriberMeteringCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { getSubscriberMeteringCompletedField += value; }
+            remove { getSubscriberMeteringCompletedField -= value; }
         }
         
         /// <summary>
@@ -166,38 +166,38 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// through their own event. A handler on one of them sees nothing from the others.
         /// </summary>
         public event ResetGuestDDICompletedEventHandler ResetGuestDDICompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { resetGuestDDICompletedField += value; }
+            remove { resetGuestDDICompletedField -= value; }
         }
         
         public event SetGuestDDICompletedEventHandler SetGuestDDICompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { setGuestDDICompletedField += value; }
+            remove { setGuestDDICompletedField -= value; }
         }
         
         public event GetNewGuestDDICompletedEventHandler GetNewGuestDDICompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getNewGuestDDICompletedField += value; }
+            remove { getNewGuestDDICompletedField -= value; }
         }
         
         public event SetSubscriberBarringCompletedEventHandler SetSubscriberBarringCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { setSubscriberBarringCompletedField += value; }
+            remove { setSubscriberBarringCompletedField -= value; }
         }
         
         public event GetSubscriberBarringCompletedEventHandler GetSubscriberBarringCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { getSubscriberBarringCompletedField += value; }
+            remove { getSubscriberBarringCompletedField -= value; }
         }
         
         public event GetSubscriberAppointmentCompletedEventHandler GetSubscriberAppointmentCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { getSubscriberAppointmentCompletedField += value; }
+            remove { getSubscriberAppointmentCompletedField -= value; }
         }
         
         public event SetSubscriberAppointmentCompletedEventHandler SetSubscriberAppointmentCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { setSubscriberAppointmentCompletedField += value; }
+            remove { setSubscriberAppointmentCompletedField -= value; }
         }
         
         /// <summary>
@@ -205,21 +205,21 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// so code tracking appointment changes needs this event too.
         /// </summary>
         public event CancelSubscriberAppointmentCompletedEventHandler CancelSubscriberAppointmentCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { cancelSubscriberAppointmentCompletedField += value; }
+            remove { cancelSubscriberAppointmentCompletedField -= value; }
         }
         
         /// <summary>
         /// Resetting a mailbox is reported here, apart from SetMailBoxCompleted.
         /// </summary>
         public event ResetMailBoxCompletedEventHandler ResetMailBoxCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { resetMailBoxCompletedField += value; }
+            remove { resetMailBoxCompletedField -= value; }
         }
         
         public event GetCurrentGuestDDICompletedEventHandler GetCurrentGuestDDICompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { getCurrentGuestDDICompletedField += value; }
+            remove { getCurrentGuestDDICompletedField -= value; }
         }
     }
 }

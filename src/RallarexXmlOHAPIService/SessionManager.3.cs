@@ -487,9 +487,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetCollectiveSpeedDialOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.getCollectiveSpeedDialCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCollectiveSpeedDialCompletedField(this, new GetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetCollectiveSpeedDialOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.setCollectiveSpeedDialCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new SetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCollectiveSpeedDialCompletedField(this, new SetCollectiveSpeedDialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetPhoneBookOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.getPhoneBookCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new GetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPhoneBookCompletedField(this, new GetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,10 +1,11 @@
 namespace OHAPIService.RallarexXmlOHAPIService {
     public partial class SessionManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnSetPhoneBookOperationCompleted(object arg) {
-            // If no handler is set in x, the completion and any error it carries are discarded.
-            if ((this.x != null)) {
+            // If SetPhoneBookCompleted has no handler, the completion and any error it carries are
+            // discarded.
+            if ((this.setPhoneBookCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new SetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPhoneBookCompletedField(this, new SetPhoneBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -72,14 +73,14 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         /// This runs on the captured context once the reply, a fault or a cancellation arrives.
         /// </summary>
         private void OnGetPrefixOperationCompleted(object arg) {
-            // If no handler is set in y, the outcome is dropped, including any error in
+            // If GetPrefixCompleted has no handler, the outcome is dropped, including any error in
             // invokeArgs.Error. Nothing is rethrown, so a failed call with no subscriber goes
             // unnoticed.
-            if ((this.y != null)) {
+            if ((this.getPrefixCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is the same array the blocking form reads, with the status at index 0.
                 // It is passed on together with the error, the cancel flag and the caller's state.
-                this.y(this, new GetPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPrefixCompletedField(this, new GetPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -124,9 +125,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnGetSDKOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getSDKCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new GetSDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSDKCompletedField(this, new GetSDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -179,10 +180,11 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnGetStaticStateOperationCompleted(object arg) {
-            // If no handler is set in aa, all four state values and any error are lost.
-            if ((this.aa != null)) {
+            // If GetStaticStateCompleted has no handler, all four state values and any error are
+            // lost.
+            if ((this.getStaticStateCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new GetStaticStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStaticStateCompletedField(this, new GetStaticStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -232,10 +234,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnResetDROperationCompleted(object arg) {
-            // If no handler is set in ab, the reset's status and any fault are dropped.
-            if ((this.ab != null)) {
+            // If ResetDRCompleted has no handler, the reset's status and any fault are dropped.
+            if ((this.resetDRCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new ResetDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetDRCompletedField(this, new ResetDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -286,10 +288,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetDROperationCompleted(object arg) {
-            // If no handler is set in ac, a failed SetDR reports nothing.
-            if ((this.ac != null)) {
+            // If SetDRCompleted has no handler, a failed SetDR reports nothing.
+            if ((this.setDRCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new SetDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDRCompletedField(this, new SetDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -331,10 +333,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetGuestParametersOperationCompleted(object arg) {
-            // If no handler is set in ad, the completion is discarded.
-            if ((this.ad != null)) {
+            // If SetGuestParametersCompleted has no handler, the completion is discarded.
+            if ((this.setGuestParametersCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new SetGuestParametersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGuestParametersCompletedField(this, new SetGuestParametersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,10 +383,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetLineOperationCompleted(object arg) {
-            // If no handler is set in ae, the completion is discarded.
-            if ((this.ae != null)) {
+            // If SetLineCompleted has no handler, the completion is discarded.
+            if ((this.setLineCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new SetLineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setLineCompletedField(this, new SetLineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -426,10 +428,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetMailBoxOperationCompleted(object arg) {
-            // If no handler is set in af, the completion is discarded.
-            if ((this.af != null)) {
+            // If SetMailBoxCompleted has no handler, the completion is discarded.
+            if ((this.setMailBoxCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new SetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setMailBoxCompletedField(this, new SetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -471,10 +473,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetPersonnalAssistantOperationCompleted(object arg) {
-            // If no handler is set in ag, the completion is discarded.
-            if ((this.ag != null)) {
+            // If SetPersonnalAssistantCompleted has no handler, the completion is discarded.
+            if ((this.setPersonnalAssistantCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new SetPersonnalAssistantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPersonnalAssistantCompletedField(this, new SetPersonnalAssistantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -515,10 +517,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetSDKOperationCompleted(object arg) {
-            // If no handler is set in ah, the completion is discarded.
-            if ((this.ah != null)) {
+            // If SetSDKCompleted has no handler, the completion is discarded.
+            if ((this.setSDKCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new SetSDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSDKCompletedField(this, new SetSDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,10 +562,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnSetSubscriberSetPasswordOperationCompleted(object arg) {
-            // If no handler is set in ai, the completion is discarded.
-            if ((this.ai != null)) {
+            // If SetSubscriberSetPasswordCompleted has no handler, the completion is discarded.
+            if ((this.setSubscriberSetPasswordCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new SetSubscriberSetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSubscriberSetPasswordCompletedField(this, new SetSubscriberSetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -606,10 +608,10 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
 
         private void OnGetSubscriberSetPasswordOperationCompleted(object arg) {
-            // If no handler is set in aj, the password read is lost.
-            if ((this.aj != null)) {
+            // If GetSubscriberSetPasswordCompleted has no handler, the password read is lost.
+            if ((this.getSubscriberSetPasswordCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new GetSubscriberSetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriberSetPasswordCompletedField(this, new GetSubscriberSetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -26,9 +26,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         
         private void OnSetSubscriberMeteringOperationCompleted(object arg) {
             // Without a handler, the result and any error of the set call are lost.
-            if ((this.ak != null)) {
+            if ((this.setSubscriberMeteringCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new SetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSubscriberMeteringCompletedField(this, new SetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,11 +96,11 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         private void OnGetSubscriberMeteringOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped, including any error or
             // cancellation. Attach the handler before starting the call.
-            if ((this.al != null)) {
+            if ((this.getSubscriberMeteringCompletedField != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync posts for this operation.
                 // Its Results keep the reply order, with the status first and Metering second.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new GetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriberMeteringCompletedField(this, new GetSubscriberMeteringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         private void OnResetGuestDDIOperationCompleted(object arg) {
             // As with the other operations, an unhandled completion drops the status and any
             // error.
-            if ((this.am != null)) {
+            if ((this.resetGuestDDICompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new ResetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetGuestDDICompletedField(this, new ResetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetGuestDDIOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.setGuestDDICompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new SetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGuestDDICompletedField(this, new SetGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetNewGuestDDIOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getNewGuestDDICompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetNewGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewGuestDDICompletedField(this, new GetNewGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetSubscriberBarringOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.setSubscriberBarringCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new SetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSubscriberBarringCompletedField(this, new SetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetSubscriberBarringOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getSubscriberBarringCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriberBarringCompletedField(this, new GetSubscriberBarringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.getSubscriberAppointmentCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new GetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriberAppointmentCompletedField(this, new GetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnSetSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.setSubscriberAppointmentCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new SetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSubscriberAppointmentCompletedField(this, new SetSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnCancelSubscriberAppointmentOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.cancelSubscriberAppointmentCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new CancelSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelSubscriberAppointmentCompletedField(this, new CancelSubscriberAppointmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnResetMailBoxOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.resetMailBoxCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new ResetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetMailBoxCompletedField(this, new ResetMailBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace OHAPIService.RallarexXmlOHAPIService {
         }
         
         private void OnGetCurrentGuestDDIOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getCurrentGuestDDICompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetCurrentGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCurrentGuestDDICompletedField(this, new GetCurrentGuestDDICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
