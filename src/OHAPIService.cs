@@ -168,7 +168,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -206,7 +206,7 @@ namespace OHAPIService
 			catch(Exception e)
 			{
 				System.Console.WriteLine( "probleme de writelabel : {0}", e.Message );
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -243,7 +243,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -262,7 +262,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -281,7 +281,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -300,7 +300,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -319,7 +319,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -334,7 +334,7 @@ namespace OHAPIService
 
 			try
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				Retour = m_RallarexXmlOHAPIServiceSoap.GetCurrentGuestDDI( edn, out ddi );
 			}
 			catch
@@ -359,7 +359,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -437,7 +437,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -471,7 +471,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -497,7 +497,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -539,7 +539,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -607,7 +607,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -629,7 +629,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -649,7 +649,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -669,7 +669,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -689,7 +689,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -725,7 +725,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -755,7 +755,7 @@ namespace OHAPIService
 			{
 				System.Console.WriteLine( "Problem of barring : {0}", e.Message );
 
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -794,7 +794,7 @@ namespace OHAPIService
 			{
 				System.Console.WriteLine( "Problem of GetSubscriberAppointment : {0}", e.Message );
 
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -837,7 +837,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -866,7 +866,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -886,7 +886,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -908,7 +908,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -931,7 +931,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -970,7 +970,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -997,7 +997,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -1023,7 +1023,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 
@@ -1044,7 +1044,7 @@ namespace OHAPIService
 			}
 			catch
 			{
-				errorCode = 2000;
+				errorCode = (short)SSMGR.RUNTIME_ERROR;
 				return RallarexXmlOHAPIService.Status.ServerError;
 			}
 

@@ -66,7 +66,7 @@ namespace OHAPIService.Tests
 
 			UserLineDescription line = new UserLineDescription();
 			Assert.Equal(Status.ServerError, m_service.GetLine("101", ref line, ref m_error));
-			Assert.Equal(2000, m_error);
+			Assert.Equal((short)SSMGR.RUNTIME_ERROR, m_error);
 
 			// The certificate policy set up by the service refuses a certificate that fails validation
 			Assert.False(ServicePointManager.CertificatePolicy.CheckValidationResult(null, null, null, unchecked((int)0x800B0109)));
@@ -382,14 +382,14 @@ namespace OHAPIService.Tests
 		}
 
 		[Fact]
-		public void NothingListeningIsAServerErrorWithCode2000()
+		public void NothingListeningIsAServerErrorWithARuntimeErrorCode()
 		{
 			OHAPIService service = new OHAPIService();
 			service.SetConnectionParameters("127.0.0.1:" + FreePort(), false, "", "", "", "");
 
 			SystemInfoStruct info = new SystemInfoStruct();
 			Assert.Equal(Status.ServerError, service.GetPbxParameters(ref info, ref m_error));
-			Assert.Equal(2000, m_error);
+			Assert.Equal((short)SSMGR.RUNTIME_ERROR, m_error);
 		}
 
 		[Fact]
