@@ -403,13 +403,10 @@ namespace OHAPIService
 		public RallarexXmlOHAPIService.Status GetMultisetInfo( string action, ref string GenericOperationXmlResult )
 		{
 			RallarexXmlOHAPIService.RallarexStatus Retour = new RallarexXmlOHAPIService.RallarexStatus();
-			string strAction;
-
-			strAction = action;
 
 			try
 			{
-				GenericOperationXmlResult = m_RallarexXmlOHAPIServiceSoap.GenericOperation( strAction, out Retour );
+				GenericOperationXmlResult = m_RallarexXmlOHAPIServiceSoap.GenericOperation( action, out Retour );
 			}
 			catch
 			{
