@@ -26,11 +26,11 @@ namespace OHAPIService
 			// unchanged.
 			if (msgOut.Exception != null && msgOut.Exception is WebException)
 			{
-				WebException ex1 = (WebException)msgOut.Exception;
+				WebException webException = (WebException)msgOut.Exception;
 				// These statuses mean a reused connection was closed or the request could not be
 				// sent, so the call is repeated exactly once and the second result is returned
 				// whatever it is.
-				if (ex1.Status == WebExceptionStatus.KeepAliveFailure || ex1.Status == WebExceptionStatus.SendFailure)
+				if (webException.Status == WebExceptionStatus.KeepAliveFailure || webException.Status == WebExceptionStatus.SendFailure)
 				{
 					// Retry if the webexception is appropriate
 					msgOut = RemotingServices.ExecuteMessage(m_target, (IMethodCallMessage)message);
