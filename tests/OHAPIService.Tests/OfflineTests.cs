@@ -4,7 +4,7 @@ using Xunit;
 
 namespace OHAPIService.Tests
 {
-	public class RulesTests
+	public class OfflineTests
 	{
 		public class FailingTarget : MarshalByRefObject
 		{

@@ -14,10 +14,10 @@ using Xunit;
 namespace OHAPIService.Tests
 {
 	/// <summary>
-	/// Each job of OHAPIService as a hotel application drives it, against the PBX stand-in started
-	/// afresh for each test on a free loopback port.
+	/// Each operation of OHAPIService as a hotel application drives it, against the PBX stand-in
+	/// started afresh for each test on a free loopback port.
 	/// </summary>
-	public class JobTests : IDisposable
+	public class OHAPIServiceTests : IDisposable
 	{
 		private PbxServer m_pbx;
 		private string m_address;
@@ -25,7 +25,7 @@ namespace OHAPIService.Tests
 		private LoginStatus m_login;
 		private short m_error = -1;
 
-		public JobTests()
+		public OHAPIServiceTests()
 		{
 			int port = FreePort();
 			m_pbx = new PbxServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pbx.xml"));
